@@ -5,7 +5,6 @@
  * and strings too short for the Substring calls throw ArgumentOutOfRangeException.
  */
 using System.Collections.Generic;
-using org.cydeno.config;
 
 namespace org.cydeno.NatGeoNavigator
 {
@@ -84,10 +83,10 @@ namespace org.cydeno.NatGeoNavigator
 
         public static string SearchResultToIssueID(string year, string month)
         {
-            string pfix1 = NameToIDPartMap[year.Substring(0, 2)] + year.Substring(2, 2);
-            string pfix2 = NameToIDPartMap[month];
+            string yearPart = NameToIDPartMap[year.Substring(0, 2)] + year.Substring(2, 2);
+            string monthPart = NameToIDPartMap[month];
 
-            return pfix1 + pfix2;
+            return yearPart + monthPart;
         }
     }
 }
