@@ -123,11 +123,11 @@ namespace org.cydeno.NatGeoNavigator {
         public Bookmark[] GetAllBookmarks()
         {
             List<Bookmark> bookmarks = new List<Bookmark>();
-            foreach (KeyValuePair<string, Dictionary<int, Bookmark>> kvp in _bookmarks)
+            foreach (KeyValuePair<string, Dictionary<int, Bookmark>> issueEntry in _bookmarks)
             {
-                foreach (KeyValuePair<int, Bookmark> kvp2 in kvp.Value)
+                foreach (KeyValuePair<int, Bookmark> pageEntry in issueEntry.Value)
                 {
-                    bookmarks.Add(kvp2.Value);
+                    bookmarks.Add(pageEntry.Value);
                 }
             }
             return bookmarks.ToArray();
